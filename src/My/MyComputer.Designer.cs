@@ -1,0 +1,17 @@
+namespace ConsoleEncrypt.My
+{
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    partial class MyComputer: Microsoft.VisualBasic.Devices.Computer 
+    {
+        [DebuggerHidden]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public MyComputer()
+        {
+        }
+    }
+}
