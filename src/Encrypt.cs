@@ -19,5 +19,23 @@ namespace ConsoleEncrypt
             // thread.
             Encryptor();
         }
+
+        private static void Encryptor()
+        {
+            var args = new My.MyApplication().CommandLineArgs;
+            var fileSystem = new My.MyComputer().FileSystem;
+            if (args.Count == 0)
+            {
+                Console.WriteLine("Usage: ConsoleEncrypt file...");
+                return;
+            }
+            foreach (var file in args)
+            {
+                var buf = fileSystem.ReadAllBytes(file);
+                _encrypt(buf, buf.Length);
+                fileSystem.WriteAllBytes(file, buf, false);
+                Console.WriteLine("Encrypted " + file);
+            }
+        }
     }
 }
